@@ -274,10 +274,10 @@ namespace EdgeBlender
             EdgeBlender_setting.X = x;
             EdgeBlender_setting.Y = y;              
             //save windows and displays
+            // Cleared first, so saving again in one session writes each display once.
+            EdgeBlender_setting.display.Clear();
             for (int i = 0; i < displays.Count; i++)
             {
-                // Appends to display without clearing it first. Calling this method more than once
-                // accumulates duplicate entries.
                 EdgeBlender_setting.display.Add(displays[i]);
             }
             EdgeBlender_setting.inputX = inputX;

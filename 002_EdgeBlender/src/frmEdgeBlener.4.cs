@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonLib;
+using CommonLib.Methods;
 
 namespace EdgeBlender
 {
@@ -931,7 +932,7 @@ namespace EdgeBlender
 				{
 					int index = Convert.ToInt32(l.Text) - 1;
 					clsS_Window w = channels[index];
-
+					w.ebVGamma = hScrollBarGammaV.Value;
 				}
 			}
 
@@ -1088,7 +1089,340 @@ namespace EdgeBlender
 			foreach (Display ds in displays)
 				ds.assigned = false;
 		}
+		/// <summary>
+		/// Reads the grid back into the displays. Cell c is display c, row-major as in showMatrix.
+		/// </summary>
+		private void buttonApplyMapping_Click(object sender, System.EventArgs e)
+		{
+			for (int c = 0; c < panelArray1.Controls.Count; c++)
+			{
+				Label l = (Label)panelArray1.Controls[c];
+				displays[c].assigned = l.Text != "--";
+				if (displays[c].assigned)
+					displays[c].channel = Convert.ToInt32(l.Text);
+			}
+			resetDefaultSizes();
+		}
+		private void buttonIdentify_Click(object sender, System.EventArgs e)
+		{
+			if (listBoxChannels.SelectedIndex >= 0)
+				channels[listBoxChannels.SelectedIndex].scaler.identify();
+		}
+		private bool tabPageMapping_Check()
+		{
+			foreach (Display ds in displays)
+			{
+				if (!ds.assigned)
+				{
+					errorProvider1.SetError(buttonApplyMapping, "Drag a channel onto every display, then click 'Apply'");
+					return false;
+				}
+			}
+			errorProvider1.SetError(buttonApplyMapping, "");
+			if (stage < 4)
+				stage = 4;
+			return true;
+		}
 
 				#endregion
+
+			#region tabPageVideo
+		/// <summary>
+		/// A label and a source list per assigned scaler; the resolutions are the first scaler's.
+		/// </summary>
+		private void tabPageVideo_Enter(object sender, System.EventArgs e)
+		{
+			pnl_Scaler.Controls.Clear();
+			pnl_Source.Controls.Clear();
+			lst_scaler.Clear();
+			lst_source.Clear();
+			comboBoxResolution.Items.Clear();
+			comboBoxOutputType.Items.Clear();
+			foreach (Scaler s in scalers)
+			{
+				Label l = new Label();
+				l.Text = s.scaler_display;
+				lst_scaler.Add(l);
+				pnl_Scaler.Controls.Add(l);
+
+				ComboBox c = new ComboBox();
+				c.DropDownStyle = ComboBoxStyle.DropDownList;
+				foreach (clsRes_data input in s.inputs)
+				{
+					c.Items.Add(input);
+					if (input.number == s.s_output[0].s_win[0].source)
+						c.SelectedItem = input;
+				}
+				lst_source.Add(c);
+				pnl_Source.Controls.Add(c);
+			}
+			if (scalers.Count > 0)
+			{
+				foreach (clsRes_data r in scalers[0].res_datas)
+				{
+					comboBoxResolution.Items.Add(r);
+					if (r.number == scalers[0].s_output[0].s_win[0].outputResolution)
+						comboBoxResolution.SelectedItem = r;
+				}
+			}
+			comboBoxOutputType.Items.AddRange(str_output_type);
+			comboBoxOutputType.SelectedIndex = outputType;
+			// Showing the current resolution is no change to apply.
+			buttonNext3.Enabled = applied;
+		}
+		private void buttonApplyVideo_Click(object sender, System.EventArgs e)
+		{
+			clsRes_data res = comboBoxResolution.SelectedItem as clsRes_data;
+			if (res == null)
+				return;
+			outputType = comboBoxOutputType.SelectedIndex;
+			foreach (clsS_Window w in channels)
+			{
+				clsRes_data input = (clsRes_data)lst_source[scalers.IndexOf(w.scaler)].SelectedItem;
+				w.source = input.number;
+				w.outputResolution = res.number;
+			}
+			foreach (Scaler s in scalers)
+				s.Write(clsMessage.SYSTEM, clsMessage.FN_OUTPUT_TYPE, outputType);
+
+			outputX = res.width;
+			outputY = res.height;
+			clsRes_data first = (clsRes_data)lst_source[0].SelectedItem;
+			inputX = first.width;
+			inputY = first.height;
+			// With no crop set yet, the whole input is shown.
+			if (cropWidth == 0 || cropHeight == 0)
+			{
+				cropLeft = 0;
+				cropTop = 0;
+				cropWidth = inputX;
+				cropHeight = inputY;
+			}
+			applied = true;
+			buttonNext3.Enabled = true;
+			resetDefaultSizes();
+		}
+		private bool tabPageVideo_Check()
+		{
+			if (!applied)
+			{
+				errorProvider1.SetError(buttonApplyVideo, "Select the video source and output resolution, then click 'Apply'");
+				return false;
+			}
+			errorProvider1.SetError(buttonApplyVideo, "");
+			if (stage < 3)
+				stage = 3;
+			return true;
+		}
+			#endregion
+
+			#region tabPageWallAdjustment
+		/// <summary>
+		/// The wall twin of tabPageBlendAdjustment: offset and size of each picture element, in
+		/// input pixels, with the same +9 allowance for LargeChange.
+		/// </summary>
+		private void tabPageWallAdjustment_Enter(object sender, System.EventArgs e)
+		{
+			hScrollBarWallOffsetH.Maximum = inputX + 9;
+			hScrollBarWallSizeH.Maximum = inputX + 9;
+			hScrollBarWallOffsetV.Maximum = inputY + 9;
+			hScrollBarWallSizeV.Maximum = inputY + 9;
+
+			drawArray(panelArray2);
+			showMatrix(panelArray2);
+			foreach (Label l in panelArray2.Controls)
+				l.Click += new System.EventHandler(labelElementWall_Click);
+			labelElementWall_Click(panelArray2.Controls[0], e);
+
+			panelWallOffsetH.Visible = x > 1;
+			panelWallOffsetV.Visible = y > 1;
+		}
+		private void labelElementWall_Click(object sender, System.EventArgs e)
+		{
+			selectNone(panelArray2);
+			labelElement_Select(sender as Label);
+			showWallChannel();
+		}
+		private void showWallChannel()
+		{
+			try
+			{
+				clsS_Window w = channels[selectedChannel - 1];
+				hScrollBarWallOffsetH.Value = w.inHStart;
+				hScrollBarWallOffsetV.Value = w.inVStart;
+				hScrollBarWallSizeH.Value = w.inHSize;
+				hScrollBarWallSizeV.Value = w.inVSize;
+			} catch {}
+		}
+		private void hScrollBarWallOffsetH_ValueChanged(object sender, System.EventArgs e)
+		{
+			textBoxWallOffsetH.Text = hScrollBarWallOffsetH.Value.ToString();
+		}
+		private void hScrollBarWallOffsetH_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+		{
+			if (e.Type == System.Windows.Forms.ScrollEventType.EndScroll)
+				applyWallOffsetH();
+		}
+		private void textBoxWallOffsetH_TextChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				hScrollBarWallOffsetH.Value = Convert.ToInt32(textBoxWallOffsetH.Text);
+				applyWallOffsetH();
+			} catch {}
+		}
+		private void hScrollBarWallOffsetV_ValueChanged(object sender, System.EventArgs e)
+		{
+			textBoxWallOffsetV.Text = hScrollBarWallOffsetV.Value.ToString();
+			applyWallOffsetV();
+		}
+		private void textBoxWallOffsetV_TextChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				hScrollBarWallOffsetV.Value = Convert.ToInt32(textBoxWallOffsetV.Text);
+				applyWallOffsetV();
+			} catch {}
+		}
+		private void hScrollBarWallSizeH_ValueChanged(object sender, System.EventArgs e)
+		{
+			textBoxWallSizeH.Text = hScrollBarWallSizeH.Value.ToString();
+		}
+		private void hScrollBarWallSizeH_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+		{
+			if (e.Type == System.Windows.Forms.ScrollEventType.EndScroll)
+				applyWallSizeH();
+		}
+		private void textBoxWallSizeH_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+				hScrollBarWallSizeH.Value = Convert.ToInt32(textBoxWallSizeH.Text);
+				applyWallSizeH();
+			} catch {}
+		}
+		private void hScrollBarWallSizeV_ValueChanged(object sender, System.EventArgs e)
+		{
+			textBoxWallSizeV.Text = hScrollBarWallSizeV.Value.ToString();
+			applyWallSizeV();
+		}
+		private void textBoxWallSizeV_TextChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				hScrollBarWallSizeV.Value = Convert.ToInt32(textBoxWallSizeV.Text);
+				applyWallSizeV();
+			} catch {}
+		}
+		/// <summary>
+		/// Each bar sets its own setting of the selected channel only; selectedChannel is one-based.
+		/// </summary>
+		private void applyWallOffsetH()
+		{
+			if (selectedChannel > 0)
+				channels[selectedChannel - 1].inHStart = hScrollBarWallOffsetH.Value;
+		}
+		private void applyWallOffsetV()
+		{
+			if (selectedChannel > 0)
+				channels[selectedChannel - 1].inVStart = hScrollBarWallOffsetV.Value;
+		}
+		private void applyWallSizeH()
+		{
+			if (selectedChannel > 0)
+				channels[selectedChannel - 1].inHSize = hScrollBarWallSizeH.Value;
+		}
+		private void applyWallSizeV()
+		{
+			if (selectedChannel > 0)
+				channels[selectedChannel - 1].inVSize = hScrollBarWallSizeV.Value;
+		}
+		private void buttonApplyWallOffset_Click(object sender, System.EventArgs e)
+		{
+			foreach (clsS_Window w in channels)
+			{
+				w.inHStart = hScrollBarWallOffsetH.Value;
+				w.inVStart = hScrollBarWallOffsetV.Value;
+			}
+		}
+		private void buttonApplyWallSize_Click(object sender, System.EventArgs e)
+		{
+			foreach (clsS_Window w in channels)
+			{
+				w.inHSize = hScrollBarWallSizeH.Value;
+				w.inVSize = hScrollBarWallSizeV.Value;
+			}
+		}
+		private void buttonResetWall_Click(object sender, System.EventArgs e)
+		{
+			resetDefaultSizes();
+			showWallChannel();
+		}
+		private bool tabPageWallAdjustment_Check()
+		{
+			if (stage < 6)
+				stage = 6;
+			return true;
+		}
+			#endregion
+
+			#region Default sizes
+		/// <summary>
+		/// Recomputes every mapped channel's default picture from the global settings. Display d =
+		/// i*x + j is row i, column j. Without a media source the cropped input is spread over the
+		/// whole array: step is the distance in output pixels from one display's left edge to the
+		/// next, and scale the input pixels per output pixel. For example, edge blend 2x1 with
+		/// output 1024x768, blend 128 and crop 1920x1080 gives scaleX 1.0 and windows starting at 0
+		/// and 896, each 1024 wide. Nothing is computed before the output size is known.
+		/// </summary>
+		private void resetDefaultSizes()
+		{
+			if (outputX == 0 || outputY == 0)
+				return;
+			int stepX = wall ? outputX + bezelX : outputX - blendX;
+			int stepY = wall ? outputY + bezelY : outputY - blendY;
+			scaleX = (double)cropWidth / ((x - 1) * stepX + outputX);
+			scaleY = (double)cropHeight / ((y - 1) * stepY + outputY);
+			sizeX = (int)Math.Round(outputX * scaleX);
+			sizeY = (int)Math.Round(outputY * scaleY);
+			marginX = (int)Math.Round((wall ? bezelX : blendX) * scaleX);
+			marginY = (int)Math.Round((wall ? bezelY : blendY) * scaleY);
+
+			for (int i = 0; i < y; i++)
+			{
+				for (int j = 0; j < x; j++)
+				{
+					Display d = displays[i * x + j];
+					if (!d.assigned)
+						continue;
+					clsS_Window w = channels[d.channel - 1];
+					if (applyzoom)
+					{
+						w.inHStart = cropLeft + (int)Math.Round(j * stepX * scaleX);
+						w.inVStart = cropTop + (int)Math.Round(i * stepY * scaleY);
+						w.inHSize = sizeX;
+						w.inVSize = sizeY;
+					}
+					else
+					{
+						// A media source already gives each unit its own part of the picture.
+						w.inHStart = 0;
+						w.inVStart = 0;
+						w.inHSize = inputX;
+						w.inVSize = inputY;
+					}
+					w.outHStart = 0;
+					w.outVStart = 0;
+					w.outHSize = outputX;
+					w.outVSize = outputY;
+					// Edges that meet a neighbour: 1 left, 2 right, 4 top, 8 bottom.
+					if (wall)
+						w.edgeBlend = 0;
+					else
+						w.edgeBlend = (j > 0 ? 1 : 0) | (j < x - 1 ? 2 : 0) | (i > 0 ? 4 : 0) | (i < y - 1 ? 8 : 0);
+				}
+			}
+		}
+			#endregion
 	}
 }

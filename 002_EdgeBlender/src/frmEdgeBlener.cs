@@ -632,7 +632,7 @@ namespace EdgeBlender
             this.blendX = clsGlobal.prog_EdgeBlender.blendX;
             this.blendY = clsGlobal.prog_EdgeBlender.blendY;
 
-            this.scaleX = EdgeBlender_setting.scaleX;
+            this.scaleX = clsGlobal.prog_EdgeBlender.scaleX;
             this.scaleY = clsGlobal.prog_EdgeBlender.scaleY;
 
             this.marginX = clsGlobal.prog_EdgeBlender.marginX;
