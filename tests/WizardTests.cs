@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CommonLib;
+using CommonLib.Methods;
+using EdgeBlender;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("units")]
+    public class WizardTests : IDisposable
+    {
+        readonly Units units;
+        frmEdgeBlener form;
+
+        public WizardTests(Units units)
+        {
+            this.units = units;
+            clsGlobal.bDemo = clsGlobal.bFile = clsGlobal.bEMC_file_load = Scaler.stored = false;
+            clsGlobal.prog_EdgeBlender = null;
+            clsGlobal.Test_Scalers();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.OfType<frmEdgeBlener>().ToList())
+                f.Dispose();
+        }
+
+        frmEdgeBlener Open(bool wall)
+        {
+            form = new frmEdgeBlener(false, wall);
+            form.Show();
+            return form;
+        }
+
+        TabControl Tabs { get { return Priv.Get<TabControl>(form, "tabControl1"); } }
+        List<clsS_Window> Channels { get { return Priv.Get<List<clsS_Window>>(form, "channels"); } }
+
+        /// <summary>Ticks units A and B and clicks Next on the Scaler Assign page.</summary>
+        void Assign()
+        {
+            CheckBox[] chk = Priv.Get<CheckBox[]>(form, "chk_scaler");
+            chk[0].Checked = chk[1].Checked = true;
+            Priv.Handle(form, "buttonNext1_Click");
+        }
+
+        /// <summary>Walks to the Video page with a 2 x 1 matrix.</summary>
+        void ToVideo()
+        {
+            Assign();
+            Priv.Get<TextBox>(form, "textBoxHorizontalCount").Text = "2";
+            Priv.Get<TextBox>(form, "textBoxVerticalCount").Text = "1";
+            Tabs.SelectedIndex = 2;
+        }
+
+        /// <summary>Shows channel c (1-based, or "--") on each display and clicks Apply.</summary>
+        void Map(params string[] cells)
+        {
+            Panel grid = Priv.Get<Panel>(form, "panelArray1");
+            for (int c = 0; c < cells.Length; c++)
+                grid.Controls[c].Text = cells[c];
+            Priv.Handle(form, "buttonApplyMapping_Click");
+        }
+
+        /// <summary>Walks to page with the first resolution and inputs and a full mapping.</summary>
+        void WalkTo(int page)
+        {
+            ToVideo();
+            Priv.Get<ComboBox>(form, "comboBoxResolution").SelectedIndex = 0;
+            Priv.Handle(form, "buttonApplyVideo_Click");
+            Tabs.SelectedIndex = 3;
+            Map("1", "2");
+            for (int p = 4; p <= page; p++)
+                Tabs.SelectedIndex = p;
+            Assert.Equal(page, Tabs.SelectedIndex);
+        }
+
+        [Fact]
+        public void Next_on_Scaler_Assign_reads_each_units_tables_through_progress_dialogs()
+        {
+            Open(false);
+            Assign();
+
+            Assert.Equal(1, Tabs.SelectedIndex);
+            foreach (var unit in new[] { units.A, units.B })
+            {
+                Scaler s = clsGlobal.Tested_S_List.Single(t => t.scalerName == unit.name);
+                Assert.Equal(new[] { 1024, 1280, 1920, 1920 }, s.res_datas.Select(r => r.width));
+                Assert.Equal(30, s.res_datas[2].number);
+                Assert.Equal(4, s.inputs.Count);
+                Assert.True(s.bIO_finished && s.dt_sync);
+                clsS_Window w = Assert.Single(s.valid_Dt);
+                Assert.Equal(Enumerable.Range(0, 19).Select(i => unit.Get("WA000", i)), w.dt_win);
+            }
+        }
+
+        [Fact]
+        public void Done_makes_every_assigned_unit_store()
+        {
+            Open(false);
+            Assign();
+            Dictionary<string, int> a = units.A.stored, b = units.B.stored, c = units.C.stored;
+            Gui.Answer(() => Priv.Handle(form, "buttonDone_Click"), answer: DialogResult.OK);
+
+            Gui.Until(() => units.A.stored != a && units.B.stored != b);
+            Assert.Same(c, units.C.stored);
+            Assert.True(Scaler.stored);
+        }
+
+        [Fact]
+        public void Video_apply_sets_the_sizes_and_each_units_source_and_resolution()
+        {
+            Open(false);
+            ToVideo();
+            Tabs.SelectedIndex = 3;
+            Assert.Equal(2, Tabs.SelectedIndex);
+
+            Priv.Get<ComboBox>(form, "comboBoxResolution").SelectedIndex = 2;
+            List<ComboBox> sources = Priv.Get<List<ComboBox>>(form, "lst_source");
+            sources[0].SelectedIndex = 0;
+            sources[1].SelectedIndex = 1;
+            Priv.Get<ComboBox>(form, "comboBoxOutputType").SelectedIndex = 3;
+            Priv.Handle(form, "buttonApplyVideo_Click");
+
+            Assert.Equal(new[] { 1920, 1080, 1920, 1080, 1920, 1080 },
+                new[] { "outputX", "outputY", "inputX", "inputY", "cropWidth", "cropHeight" }.Select(n => Priv.Get<int>(form, n)));
+            Gui.Until(() => units.B.Get("WA000", 2) == 2 && units.B.Get("WA000", 3) == 30 && units.A.Get("WA000", 2) == 1
+                && units.A.Get(clsMessage.SYSTEM, clsMessage.FN_OUTPUT_TYPE) == 3);
+            Tabs.SelectedIndex = 3;
+            Assert.Equal(3, Tabs.SelectedIndex);
+        }
+
+        [Fact]
+        public void Mapping_check_refuses_until_every_display_has_a_channel()
+        {
+            Open(false);
+            WalkTo(3);
+            Map("1", "--");
+            Tabs.SelectedIndex = 4;
+            Assert.Equal(3, Tabs.SelectedIndex);
+
+            Map("2", "1");
+            Tabs.SelectedIndex = 4;
+            Assert.Equal(4, Tabs.SelectedIndex);
+            Assert.Equal(2, Priv.Get<List<Display>>(form, "displays")[0].channel);
+        }
+
+        [Fact]
+        public void Default_sizes_spread_the_crop_over_the_array()
+        {
+            Open(false);
+            WalkTo(3);
+            Action<string, object> set = (n, v) => Priv.Set(form, n, v);
+            set("outputX", 1024); set("outputY", 768); set("blendX", 128);
+            set("cropLeft", 0); set("cropTop", 0); set("cropWidth", 1920); set("cropHeight", 1080);
+            Priv.Call(form, "resetDefaultSizes");
+            Assert.Equal(new[] { 0, 896, 1024, 1024, 0, 1080, 2, 1 }, new[] {
+                Channels[0].inHStart, Channels[1].inHStart, Channels[0].inHSize, Channels[1].inHSize,
+                Channels[1].inVStart, Channels[1].inVSize, Channels[0].edgeBlend, Channels[1].edgeBlend });
+
+            set("wall", true); set("outputX", 1920); set("outputY", 1080); set("bezelX", 40);
+            Priv.Call(form, "resetDefaultSizes");
+            Assert.Equal(new[] { 950, 20, 0, 970, 0 }, new[] {
+                Priv.Get<int>(form, "sizeX"), Priv.Get<int>(form, "marginX"), Channels[0].inHStart, Channels[1].inHStart, Channels[1].edgeBlend });
+            Gui.Until(() => units.B.Get("WA000", 4) == 970);
+
+            set("applyzoom", false); set("inputX", 1280); set("inputY", 720);
+            Priv.Call(form, "resetDefaultSizes");
+            Assert.Equal(new[] { 0, 1280, 720 }, new[] { Channels[1].inHStart, Channels[1].inHSize, Channels[1].inVSize });
+        }
+
+        [Fact]
+        public void Wall_size_bar_changes_the_selected_channel_and_apply_changes_all()
+        {
+            Open(true);
+            WalkTo(5);
+            Panel grid = Priv.Get<Panel>(form, "panelArray2");
+            Priv.Call(form, "labelElementWall_Click", grid.Controls[1], EventArgs.Empty);
+            int first = Channels[0].inHSize;
+
+            HScrollBar bar = Priv.Get<HScrollBar>(form, "hScrollBarWallSizeH");
+            bar.Value = 500;
+            Priv.Call(form, "hScrollBarWallSizeH_Scroll", bar, new ScrollEventArgs(ScrollEventType.EndScroll, 500));
+            Assert.Equal(new[] { first, 500 }, Channels.Select(w => w.inHSize));
+
+            Priv.Handle(form, "buttonApplyWallSize_Click");
+            Assert.Equal(new[] { 500, 500 }, Channels.Select(w => w.inHSize));
+        }
+
+        [Fact]
+        public void Vertical_gamma_bar_reaches_the_selected_channel_and_its_unit()
+        {
+            Open(false);
+            WalkTo(6);
+            int other = Channels[1].ebVGamma;
+            Priv.Get<HScrollBar>(form, "hScrollBarGammaV").Value = 77;
+
+            Assert.Equal(new[] { 77, other }, Channels.Select(w => w.ebVGamma));
+            Gui.Until(() => units.A.Get("WA000", 16) == 77);
+        }
+    }
+}
