@@ -1153,6 +1153,8 @@ namespace EdgeBlender
 					if (input.number == s.s_output[0].s_win[0].source)
 						c.SelectedItem = input;
 				}
+				if (c.SelectedIndex < 0 && c.Items.Count > 0)
+					c.SelectedIndex = 0;
 				lst_source.Add(c);
 				pnl_Source.Controls.Add(c);
 			}
@@ -1178,8 +1180,10 @@ namespace EdgeBlender
 			outputType = comboBoxOutputType.SelectedIndex;
 			foreach (clsS_Window w in channels)
 			{
-				clsRes_data input = (clsRes_data)lst_source[scalers.IndexOf(w.scaler)].SelectedItem;
-				w.source = input.number;
+				// A unit whose inputs were not read keeps its source.
+				clsRes_data input = lst_source[scalers.IndexOf(w.scaler)].SelectedItem as clsRes_data;
+				if (input != null)
+					w.source = input.number;
 				w.outputResolution = res.number;
 			}
 			foreach (Scaler s in scalers)
@@ -1187,9 +1191,12 @@ namespace EdgeBlender
 
 			outputX = res.width;
 			outputY = res.height;
-			clsRes_data first = (clsRes_data)lst_source[0].SelectedItem;
-			inputX = first.width;
-			inputY = first.height;
+			clsRes_data first = lst_source[0].SelectedItem as clsRes_data;
+			if (first != null)
+			{
+				inputX = first.width;
+				inputY = first.height;
+			}
 			// With no crop set yet, the whole input is shown.
 			if (cropWidth == 0 || cropHeight == 0)
 			{
