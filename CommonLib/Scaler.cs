@@ -221,10 +221,11 @@ namespace CommonLib
         void Read_Replies()
         {
             StringBuilder line = new StringBuilder();
+            BufferedStream input = new BufferedStream(stream);
             int b;
             try
             {
-            while ((b = stream.ReadByte()) >= 0)
+            while ((b = input.ReadByte()) >= 0)
             {
                 if (b != '\r')
                 {

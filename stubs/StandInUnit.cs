@@ -149,11 +149,12 @@ namespace StandIn
         void Serve(TcpClient c)
         {
             Stream stream = c.GetStream();
+            BufferedStream input = new BufferedStream(stream);
             StringBuilder line = new StringBuilder();
             int b;
             try
             {
-                while ((b = stream.ReadByte()) >= 0)
+                while ((b = input.ReadByte()) >= 0)
                 {
                     if (b != '\r')
                     {
