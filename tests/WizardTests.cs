@@ -56,12 +56,14 @@ namespace Tests
             Tabs.SelectedIndex = 2;
         }
 
-        /// <summary>Shows channel c (1-based, or "--") on each display and clicks Apply.</summary>
+        /// <summary>Shows channel c (1-based, or "--") on each display and clicks Apply, which
+        /// takes the focus first as a click does.</summary>
         void Map(params string[] cells)
         {
             Panel grid = Priv.Get<Panel>(form, "panelArray1");
             for (int c = 0; c < cells.Length; c++)
                 grid.Controls[c].Text = cells[c];
+            Priv.Get<Button>(form, "buttonApplyMapping").Select();
             Priv.Handle(form, "buttonApplyMapping_Click");
         }
 

@@ -682,7 +682,7 @@ namespace EdgeBlender
             this.tabPageCompensation.Size = new Size(672, 466);
             this.tabPageCompensation.TabIndex = 9;
             this.tabPageCompensation.Text = "Compensation";
-            this.tabPageCompensation.Enter += new EventHandler(this.tabPageCompensation_Enter);
+            this.tabPageCompensation.Enter += EnterOnce(this.tabPageCompensation_Enter);
             // 
             // panel8
             // 
@@ -928,7 +928,7 @@ namespace EdgeBlender
             this.tabPageGamma.Size = new Size(672, 466);
             this.tabPageGamma.TabIndex = 8;
             this.tabPageGamma.Text = "Gamma";
-            this.tabPageGamma.Enter += new EventHandler(this.tabPageGamma_Enter);
+            this.tabPageGamma.Enter += EnterOnce(this.tabPageGamma_Enter);
             // 
             // panel7
             // 
@@ -1187,7 +1187,7 @@ namespace EdgeBlender
             this.tabPageBlendAdjustment.Size = new Size(672, 466);
             this.tabPageBlendAdjustment.TabIndex = 7;
             this.tabPageBlendAdjustment.Text = "Picture adjustment";
-            this.tabPageBlendAdjustment.Enter += new EventHandler(this.tabPageBlendAdjustment_Enter);
+            this.tabPageBlendAdjustment.Enter += EnterOnce(this.tabPageBlendAdjustment_Enter);
             // 
             // panel6
             // 
@@ -1528,7 +1528,7 @@ namespace EdgeBlender
             this.tabPageBlendWidth.Size = new Size(672, 466);
             this.tabPageBlendWidth.TabIndex = 6;
             this.tabPageBlendWidth.Text = "Blend width";
-            this.tabPageBlendWidth.Enter += new EventHandler(this.tabPageBlendWidth_Enter);
+            this.tabPageBlendWidth.Enter += EnterOnce(this.tabPageBlendWidth_Enter);
             // 
             // panel5
             // 
@@ -1715,7 +1715,7 @@ namespace EdgeBlender
             this.tabPageWallAdjustment.Size = new Size(672, 466);
             this.tabPageWallAdjustment.TabIndex = 5;
             this.tabPageWallAdjustment.Text = " Picture adjustment";
-            this.tabPageWallAdjustment.Enter += new EventHandler(this.tabPageWallAdjustment_Enter);
+            this.tabPageWallAdjustment.Enter += EnterOnce(this.tabPageWallAdjustment_Enter);
             // 
             // panel4
             // 
@@ -2056,7 +2056,7 @@ namespace EdgeBlender
             this.tabPageBezel.Size = new Size(672, 466);
             this.tabPageBezel.TabIndex = 4;
             this.tabPageBezel.Text = "Bezel";
-            this.tabPageBezel.Enter += new EventHandler(this.tabPageBezel_Enter);
+            this.tabPageBezel.Enter += EnterOnce(this.tabPageBezel_Enter);
             // 
             // panel3
             // 
@@ -2239,7 +2239,7 @@ namespace EdgeBlender
             this.tabPageCrop.Size = new Size(672, 466);
             this.tabPageCrop.TabIndex = 10;
             this.tabPageCrop.Text = "Crop";
-            this.tabPageCrop.Enter += new EventHandler(this.tabPageCrop_Enter);
+            this.tabPageCrop.Enter += EnterOnce(this.tabPageCrop_Enter);
             // 
             // panel9
             // 
@@ -2505,7 +2505,7 @@ namespace EdgeBlender
             this.tabPageMapping.Size = new Size(672, 466);
             this.tabPageMapping.TabIndex = 3;
             this.tabPageMapping.Text = "Mapping";
-            this.tabPageMapping.Enter += new EventHandler(this.tabPageMapping_Enter);
+            this.tabPageMapping.Enter += EnterOnce(this.tabPageMapping_Enter);
             // 
             // panel2
             // 
@@ -2662,7 +2662,7 @@ namespace EdgeBlender
             this.tabPageVideo.Size = new Size(672, 466);
             this.tabPageVideo.TabIndex = 2;
             this.tabPageVideo.Text = "Video";
-            this.tabPageVideo.Enter += new EventHandler(this.tabPageVideo_Enter);
+            this.tabPageVideo.Enter += EnterOnce(this.tabPageVideo_Enter);
             // 
             // panel10
             // 
@@ -2895,7 +2895,7 @@ namespace EdgeBlender
             this.tabPageConfiguration.Size = new Size(672, 466);
             this.tabPageConfiguration.TabIndex = 0;
             this.tabPageConfiguration.Text = "Configuration";
-            this.tabPageConfiguration.Enter += new EventHandler(this.tabPageConfiguration_Enter);
+            this.tabPageConfiguration.Enter += EnterOnce(this.tabPageConfiguration_Enter);
             // 
             // panel18
             // 

@@ -77,6 +77,8 @@ namespace EdgeBlender
         public frmEdgeBlener(bool file,bool IsVedioWall)
         {
             InitializeComponent();
+            // After tabControl1_Selecting, so that a refused page change keeps the page entered.
+            tabControl1.Selecting += (sender, e) => { if (!e.Cancel) enteredPage = null; };
             this.bFile = file;
             this.wall = IsVedioWall;
 
@@ -153,6 +155,22 @@ namespace EdgeBlender
         {
             fromPage = e.TabPageIndex;
         }
+        /// <summary>
+        /// Mono raises a tab page's Enter again each time the focus moves between the controls on
+        /// the page, which would redraw the page under the user's hands; a page's Enter handler
+        /// runs once each time the page is entered (enteredPage is cleared when another page is selected).
+        /// </summary>
+        EventHandler EnterOnce(EventHandler handler)
+        {
+            return (sender, e) =>
+            {
+                if (enteredPage == sender)
+                    return;
+                enteredPage = (TabPage)sender;
+                handler(sender, e);
+            };
+        }
+        TabPage enteredPage;
         bool tabAssign_Check()
         {
             bool ok = true;
