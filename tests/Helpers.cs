@@ -117,11 +117,12 @@ namespace Tests
             }
         }
 
+        /// <summary>A new file name, with the settings files' extension.</summary>
         public static string TempFile()
         {
             string f = Path.GetTempFileName();
             File.Delete(f);
-            return f;
+            return f + ".dmc";
         }
     }
 }

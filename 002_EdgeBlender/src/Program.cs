@@ -43,7 +43,7 @@ namespace EdgeBlender
         {
             wizard.Setting_Save();
             SaveFileDialog d = new SaveFileDialog();
-            d.Filter = "Settings (*.xml)|*.xml";
+            d.Filter = "Setting files|*.dmc";
             if (d.ShowDialog() == DialogResult.OK)
                 clsAll_in_file.Save(d.FileName, wizard.EdgeBlender_setting);
         }
@@ -55,7 +55,7 @@ namespace EdgeBlender
         static void Load(frmEdgeBlener wizard)
         {
             OpenFileDialog d = new OpenFileDialog();
-            d.Filter = "Settings (*.xml)|*.xml";
+            d.Filter = "Setting files|*.dmc";
             if (d.ShowDialog() != DialogResult.OK)
                 return;
             clsGlobal.bEMC_file_load = !clsAll_in_file.Holds<clsAll_in_file.EdgeBlender_prog>(d.FileName);

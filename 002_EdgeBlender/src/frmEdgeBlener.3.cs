@@ -634,7 +634,7 @@ namespace EdgeBlender
             this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
             this.HelpToolStripMenuItem.Size = new Size(44, 20);
             this.HelpToolStripMenuItem.Text = "&Help";
-            this.HelpToolStripMenuItem.Visible = false;
+            this.HelpToolStripMenuItem.Visible = true;
             // 
             // helpToolStripMenuItem1
             // 
