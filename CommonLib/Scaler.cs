@@ -220,46 +220,39 @@ namespace CommonLib
 
         void Read_Replies()
         {
-            StringBuilder line = new StringBuilder();
             BufferedStream input = new BufferedStream(stream);
-            int b;
+            clsMessage m;
             try
             {
-            while ((b = input.ReadByte()) >= 0)
-            {
-                if (b != '\r')
+                while ((m = clsMessage.Read(input)) != null)
                 {
-                    line.Append((char)b);
-                    continue;
+                    Interlocked.Decrement(ref pending);
+                    clsMessage a = awaited;
+                    if (a != null && a.command == m.command && a.address == m.address && a.function == m.function)
+                    {
+                        awaited = null;
+                        reply = m;
+                        replied.Set();
+                    }
+                    else if (m.command == clsMessage.BLOCK_READ)
+                    {
+                        // 8 bytes of header, the block address and the packet number, then the packet.
+                        byte[] block = new byte[8 + m.data.Length];
+                        Encoding.ASCII.GetBytes(m.address, 0, 5, block, 0);
+                        block[5] = (byte)(m.value >> 16);
+                        block[6] = (byte)(m.value >> 8);
+                        block[7] = (byte)m.value;
+                        Array.Copy(m.data, 0, block, 8, m.data.Length);
+                        clsGlobal.CloningBlockData = block;
+                        progress++;
+                        if (onCloneReading != null) onCloneReading();
+                    }
+                    else if (m.command == clsMessage.BLOCK_WRITE || m.command == clsMessage.WRITE)
+                    {
+                        if (m.command == clsMessage.BLOCK_WRITE) progress++;
+                        if (onCloneWriting != null) onCloneWriting();
+                    }
                 }
-                clsMessage m = clsMessage.Parse(line.ToString());
-                line.Length = 0;
-                Interlocked.Decrement(ref pending);
-                clsMessage a = awaited;
-                if (a != null && a.command == m.command && a.address == m.address && a.function == m.function)
-                {
-                    awaited = null;
-                    reply = m;
-                    replied.Set();
-                }
-                else if (m.command == clsMessage.BLOCK_READ)
-                {
-                    byte[] block = new byte[8 + m.data.Length];
-                    Encoding.ASCII.GetBytes(m.address, 0, 5, block, 0);
-                    block[5] = (byte)(m.value >> 16);
-                    block[6] = (byte)(m.value >> 8);
-                    block[7] = (byte)m.value;
-                    Array.Copy(m.data, 0, block, 8, m.data.Length);
-                    clsGlobal.CloningBlockData = block;
-                    progress++;
-                    if (onCloneReading != null) onCloneReading();
-                }
-                else if (m.command == clsMessage.BLOCK_WRITE || m.command == clsMessage.WRITE)
-                {
-                    if (m.command == clsMessage.BLOCK_WRITE) progress++;
-                    if (onCloneWriting != null) onCloneWriting();
-                }
-            }
             }
             catch (IOException)
             {

@@ -150,21 +150,14 @@ namespace StandIn
         {
             Stream stream = c.GetStream();
             BufferedStream input = new BufferedStream(stream);
-            StringBuilder line = new StringBuilder();
-            int b;
+            clsMessage m;
             try
             {
-                while ((b = input.ReadByte()) >= 0)
+                while ((m = clsMessage.Read(input)) != null)
                 {
-                    if (b != '\r')
-                    {
-                        line.Append((char)b);
-                        continue;
-                    }
                     string reply;
                     lock (this)
-                        reply = Answer(clsMessage.Parse(line.ToString())).ToString();
-                    line.Length = 0;
+                        reply = Answer(m).ToString();
                     byte[] bytes = Encoding.ASCII.GetBytes(reply);
                     stream.Write(bytes, 0, bytes.Length);
                 }

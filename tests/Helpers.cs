@@ -43,6 +43,29 @@ namespace Tests
     {
     }
 
+    /// <summary>
+    /// Each wizard test starts from the program's first state, with the units tested anew, and
+    /// disposes the wizards it opened (without the closing questions).
+    /// </summary>
+    public abstract class WizardTestBase : IDisposable
+    {
+        protected readonly Units units;
+
+        protected WizardTestBase(Units units)
+        {
+            this.units = units;
+            clsGlobal.bDemo = clsGlobal.bFile = clsGlobal.bEMC_file_load = Scaler.stored = false;
+            clsGlobal.prog_EdgeBlender = null;
+            clsGlobal.Test_Scalers();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.OfType<EdgeBlender.frmEdgeBlener>().ToList())
+                f.Dispose();
+        }
+    }
+
     static class Priv
     {
         const BindingFlags ALL = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;

@@ -9,22 +9,10 @@ using Xunit;
 namespace Tests
 {
     [Collection("units")]
-    public class StartTests : IDisposable
+    public class StartTests : WizardTestBase
     {
-        readonly Units units;
-
-        public StartTests(Units units)
+        public StartTests(Units units) : base(units)
         {
-            this.units = units;
-            clsGlobal.bDemo = clsGlobal.bFile = clsGlobal.bEMC_file_load = Scaler.stored = false;
-            clsGlobal.prog_EdgeBlender = null;
-            clsGlobal.Test_Scalers();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.OfType<frmEdgeBlener>().ToList())
-                f.Dispose();
         }
 
         static frmEdgeBlener OpenWizard()

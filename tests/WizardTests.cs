@@ -10,23 +10,12 @@ using Xunit;
 namespace Tests
 {
     [Collection("units")]
-    public class WizardTests : IDisposable
+    public class WizardTests : WizardTestBase
     {
-        readonly Units units;
         frmEdgeBlener form;
 
-        public WizardTests(Units units)
+        public WizardTests(Units units) : base(units)
         {
-            this.units = units;
-            clsGlobal.bDemo = clsGlobal.bFile = clsGlobal.bEMC_file_load = Scaler.stored = false;
-            clsGlobal.prog_EdgeBlender = null;
-            clsGlobal.Test_Scalers();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Application.OpenForms.OfType<frmEdgeBlener>().ToList())
-                f.Dispose();
         }
 
         frmEdgeBlener Open(bool wall)

@@ -1241,6 +1241,8 @@ namespace EdgeBlender
 				l.Click += new System.EventHandler(labelElementWall_Click);
 			labelElementWall_Click(panelArray2.Controls[0], e);
 
+			panelWallSizeH.Visible = x > 1;
+			panelWallSizeV.Visible = y > 1;
 			panelWallOffsetH.Visible = x > 1;
 			panelWallOffsetV.Visible = y > 1;
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Text;
 
 namespace CommonLib.Methods
@@ -97,6 +98,20 @@ namespace CommonLib.Methods
             foreach (byte b in data)
                 sb.Append(b.ToString("X2"));
             return sb.Append("??\r").ToString();
+        }
+
+        /// <summary>Reads the next message from a stream; null when the stream has ended.</summary>
+        public static clsMessage Read(Stream input)
+        {
+            StringBuilder line = new StringBuilder();
+            int b;
+            while ((b = input.ReadByte()) != '\r')
+            {
+                if (b < 0)
+                    return null;
+                line.Append((char)b);
+            }
+            return Parse(line.ToString());
         }
 
         /// <summary>Reads one message, given without its closing "\r".</summary>
