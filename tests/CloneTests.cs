@@ -27,10 +27,10 @@ namespace Tests
             form.Dispose();
         }
 
-        /// <summary>Unit A's memory in file order: EEPROM, resolutions, EDIDs, presets, logos.</summary>
-        byte[] MemoryOfA()
+        /// <summary>A unit's memory in file order: EEPROM, resolutions, EDIDs, presets, logos.</summary>
+        static byte[] Memory(StandIn.Unit unit)
         {
-            return new[] { "11000", "01000", "01001", "07000", "05001", "03001" }.SelectMany(b => units.A.blocks[b]).ToArray();
+            return new[] { "11000", "01000", "01001", "07000", "05001", "03001" }.SelectMany(b => unit.blocks[b]).ToArray();
         }
 
         string ReadA()
@@ -56,7 +56,7 @@ namespace Tests
             Assert.Equal("C2CLONE\0", System.Text.Encoding.ASCII.GetString(file, 0, 8));
             Assert.Equal(new byte[] { 3, 0, 0xB6, 1, 2, 0, 1, 0, 0, 0, 1, 0 }, file.Skip(8).Take(12).ToArray());
             Assert.Equal("VSC-8000", System.Text.Encoding.ASCII.GetString(file, 20, 8));
-            Assert.Equal(MemoryOfA(), file.Skip(64).ToArray());
+            Assert.Equal(Memory(units.A), file.Skip(64).ToArray());
         }
 
         [Fact]
@@ -77,7 +77,7 @@ namespace Tests
             Gui.Answer(() => Priv.Handle(form, "btnWriteTo_Click"));
             Gui.Until(() => !clsGlobal.bWriteBlocks);
 
-            Assert.Equal(MemoryOfA(), new[] { "11000", "01000", "01001", "07000", "05001", "03001" }.SelectMany(b => units.B.blocks[b]).ToArray());
+            Assert.Equal(Memory(units.A), Memory(units.B));
         }
 
         [Fact]
