@@ -14,7 +14,7 @@ namespace CommonLib
     /// </summary>
     public class Scaler
     {
-        /// <summary>Set once the whole set of assigned units has stored its settings.</summary>
+        /// <summary>Set once the whole set of assigned units has stored its settings; a later write clears it.</summary>
         public static bool stored = false;
 
         /// <summary>1-based position of the unit in the start's list of addresses.</summary>
@@ -177,6 +177,7 @@ namespace CommonLib
         /// <summary>Writes one value; the unit's acknowledgement comes to the reader thread.</summary>
         public void Write(string address, int function, int value)
         {
+            stored = false;
             Send(new clsMessage(clsMessage.WRITE, address, function, value));
         }
 

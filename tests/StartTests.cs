@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CommonLib;
 using EdgeBlender;
@@ -87,6 +89,34 @@ namespace Tests
             List<clsS_Window> channels = Priv.Get<List<clsS_Window>>(wizard, "channels");
             Assert.Equal(new[] { 100, 200 }, channels.Select(w => w.inHStart));
             Gui.Until(() => units.B.Get("WA000", 4) == 200 && units.A.Get("WA000", 15) == 55);
+        }
+
+        [Fact]
+        public void Demo_start_tests_no_units_and_saves_its_settings()
+        {
+            clsGlobal.Tested_S_List.Clear();
+            string file = Gui.TempFile();
+            Exception fault = null;
+            Timer t = new Timer();
+            t.Tick += (s, e) =>
+            {
+                t.Dispose();
+                try
+                {
+                    Gui.Answer(() => Priv.Handle(OpenWizard(), "saveAsToolStripMenuItem_Click"), file);
+                }
+                catch (Exception x)
+                {
+                    fault = x;
+                }
+                OpenWizard().Dispose();
+            };
+            t.Start();
+            typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new[] { "demo" } });
+
+            Assert.Null(fault);
+            Assert.Empty(clsGlobal.Tested_S_List);
+            Assert.True(File.Exists(file));
         }
 
         [Fact]

@@ -69,6 +69,18 @@ namespace Tests
             Assert.Equal(page, Tabs.SelectedIndex);
         }
 
+        /// <summary>Walks an edge blend to page, then sets a 1024 x 768 output, a blend width of 128
+        /// and a crop of the whole 1920 x 1080 input; returns a setter of the form's fields.</summary>
+        Action<string, object> BlendOf128(int page)
+        {
+            Open(false);
+            WalkTo(page);
+            Action<string, object> set = (n, v) => Priv.Set(form, n, v);
+            set("outputX", 1024); set("outputY", 768); set("blendX", 128);
+            set("cropLeft", 0); set("cropTop", 0); set("cropWidth", 1920); set("cropHeight", 1080);
+            return set;
+        }
+
         [Fact]
         public void Next_on_Scaler_Assign_reads_each_units_tables_through_progress_dialogs()
         {
@@ -89,16 +101,19 @@ namespace Tests
         }
 
         [Fact]
-        public void Done_makes_every_assigned_unit_store()
+        public void Done_makes_every_assigned_unit_store_until_a_later_change()
         {
             Open(false);
-            Assign();
+            WalkTo(5);
             Dictionary<string, int> a = units.A.stored, b = units.B.stored, c = units.C.stored;
             Gui.Answer(() => Priv.Handle(form, "buttonDone_Click"), answer: DialogResult.OK);
 
             Gui.Until(() => units.A.stored != a && units.B.stored != b);
             Assert.Same(c, units.C.stored);
             Assert.True(Scaler.stored);
+
+            Priv.Get<HScrollBar>(form, "hScrollBarBlendOffsetH").Value = 1;
+            Assert.False(Scaler.stored);
         }
 
         [Fact]
@@ -142,11 +157,7 @@ namespace Tests
         [Fact]
         public void Default_sizes_spread_the_crop_over_the_array()
         {
-            Open(false);
-            WalkTo(3);
-            Action<string, object> set = (n, v) => Priv.Set(form, n, v);
-            set("outputX", 1024); set("outputY", 768); set("blendX", 128);
-            set("cropLeft", 0); set("cropTop", 0); set("cropWidth", 1920); set("cropHeight", 1080);
+            Action<string, object> set = BlendOf128(3);
             Priv.Call(form, "resetDefaultSizes");
             Assert.Equal(new[] { 0, 896, 1024, 1024, 0, 1080, 2, 1 }, new[] {
                 Channels[0].inHStart, Channels[1].inHStart, Channels[0].inHSize, Channels[1].inHSize,
@@ -161,6 +172,19 @@ namespace Tests
             set("applyzoom", false); set("inputX", 1280); set("inputY", 720);
             Priv.Call(form, "resetDefaultSizes");
             Assert.Equal(new[] { 0, 1280, 720 }, new[] { Channels[1].inHStart, Channels[1].inHSize, Channels[1].inVSize });
+        }
+
+        [Fact]
+        public void Blend_reset_gives_every_channel_its_default_and_shows_the_selected_one()
+        {
+            BlendOf128(5);
+            Panel grid = Priv.Get<Panel>(form, "panelArrayBlend");
+            Priv.Call(form, "labelElementBlend_Click", grid.Controls[1], EventArgs.Empty);
+
+            Priv.Handle(form, "buttonBlendReset_Click");
+            Assert.Equal(new[] { 0, 896 }, Channels.Select(w => w.inHStart));
+            Assert.Equal(896, Priv.Get<HScrollBar>(form, "hScrollBarBlendOffsetH").Value);
+            Gui.Until(() => units.A.Get("WA000", 4) == 0 && units.B.Get("WA000", 4) == 896);
         }
 
         [Fact]

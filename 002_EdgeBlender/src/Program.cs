@@ -14,14 +14,15 @@ namespace EdgeBlender
 
         /// <summary>
         /// Tests the units named in the .config, then opens the wizard: "wall" opens it in
-        /// video-wall mode, "demo" without units. The program ends with its last wizard.
+        /// video-wall mode, "demo" without units and untested. The program ends with its last wizard.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
             clsGlobal.bDemo = args.Contains("demo");
             wall = args.Contains("wall");
-            clsGlobal.Test_Scalers();
+            if (!clsGlobal.bDemo)
+                clsGlobal.Test_Scalers();
             Open(new frmEdgeBlener(false, wall));
             Application.Run(context);
         }

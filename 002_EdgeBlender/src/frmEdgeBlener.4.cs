@@ -246,8 +246,7 @@ namespace EdgeBlender
 			}
 		}
 		/// <summary>
-		/// Recomputes the defaults and then pulls them back into the bars. After the loop the bars
-		/// show the last channel's values.
+		/// Recomputes the defaults and then pulls the selected channel's values back into the bars.
 		/// </summary>
 		private void buttonBlendReset_Click(object sender, System.EventArgs e)
 		{
@@ -257,14 +256,12 @@ namespace EdgeBlender
 		}
 		private void buttonApplyBlend_Click(object sender, System.EventArgs e)
 		{
-
-			foreach (clsS_Window w in channels)
-			{
-				hScrollBarBlendSizeV.Value = w.inVSize;
-				hScrollBarBlendSizeH.Value = w.inHSize;
-				hScrollBarBlendOffsetH.Value = w.inHStart;
-				hScrollBarBlendOffsetV.Value = w.inVStart;
-			}
+			// Each bar's ValueChanged writes into the selected channel, so only its values are shown.
+			clsS_Window w = channels[selectedChannel - 1];
+			hScrollBarBlendSizeV.Value = w.inVSize;
+			hScrollBarBlendSizeH.Value = w.inHSize;
+			hScrollBarBlendOffsetH.Value = w.inHStart;
+			hScrollBarBlendOffsetV.Value = w.inVStart;
 		}
 
 		/// <summary>
