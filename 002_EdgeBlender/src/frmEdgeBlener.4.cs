@@ -140,8 +140,8 @@ namespace EdgeBlender
 			panelBlendOffsetV.Visible = y > 1;
 		}
 		/// <summary>
-		/// selectedChannel is one-based here, as set by labelElement_Select, hence the -1. An index
-		/// out of range or a bar value out of range is dropped by the catch.
+		/// selectedChannel is one-based, as set by labelElement_Select; buttonApplyBlend_Click shows
+		/// that channel. An index out of range or a bar value out of range is dropped by the catch.
 		/// </summary>
 		private void labelElementBlend_Click(object sender, System.EventArgs e)
 		{
@@ -149,11 +149,7 @@ namespace EdgeBlender
 			{
 				selectNone(panelArrayBlend);
 				labelElement_Select(sender as Label);
-				clsS_Window w = channels[selectedChannel - 1];
-				hScrollBarBlendSizeH.Value = w.inHSize;
-				hScrollBarBlendOffsetH.Value = w.inHStart;
-				hScrollBarBlendSizeV.Value = w.inVSize;
-				hScrollBarBlendOffsetV.Value = w.inVStart;
+				buttonApplyBlend_Click(sender, e);
 			} catch {}
 		}
 		/// <summary>
@@ -258,9 +254,9 @@ namespace EdgeBlender
 		{
 			// Each bar's ValueChanged writes into the selected channel, so only its values are shown.
 			clsS_Window w = channels[selectedChannel - 1];
-			hScrollBarBlendSizeV.Value = w.inVSize;
 			hScrollBarBlendSizeH.Value = w.inHSize;
 			hScrollBarBlendOffsetH.Value = w.inHStart;
+			hScrollBarBlendSizeV.Value = w.inVSize;
 			hScrollBarBlendOffsetV.Value = w.inVStart;
 		}
 
