@@ -188,6 +188,20 @@ namespace Tests
         }
 
         [Fact]
+        public void Blend_vertical_offset_bar_moves_the_selected_channel()
+        {
+            Open(false);
+            WalkTo(5);
+            Panel grid = Priv.Get<Panel>(form, "panelArrayBlend");
+            Priv.Call(form, "labelElementBlend_Click", grid.Controls[1], EventArgs.Empty);
+
+            Priv.Get<HScrollBar>(form, "hScrollBarBlendOffsetV").Value = 30;
+            Assert.Equal(new[] { 0, 30 }, Channels.Select(w => w.inVStart));
+            Assert.Equal("30", Priv.Get<TextBox>(form, "textBoxBlendOffsetV").Text);
+            Gui.Until(() => units.B.Get("WA000", 5) == 30);
+        }
+
+        [Fact]
         public void Wall_size_bar_changes_the_selected_channel_and_apply_changes_all()
         {
             Open(true);
@@ -206,15 +220,17 @@ namespace Tests
         }
 
         [Fact]
-        public void Vertical_gamma_bar_reaches_the_selected_channel_and_its_unit()
+        public void Gamma_bars_reach_the_selected_channel_and_its_unit_in_hundredths()
         {
             Open(false);
             WalkTo(6);
             int other = Channels[1].ebVGamma;
             Priv.Get<HScrollBar>(form, "hScrollBarGammaV").Value = 77;
+            Priv.Get<HScrollBar>(form, "hScrollBarGammaH").Value = 29;
 
             Assert.Equal(new[] { 77, other }, Channels.Select(w => w.ebVGamma));
-            Gui.Until(() => units.A.Get("WA000", 16) == 77);
+            Assert.Equal(29, Channels[0].ebHGamma);
+            Gui.Until(() => units.A.Get("WA000", 16) == 77 && units.A.Get("WA000", 15) == 29);
         }
     }
 }

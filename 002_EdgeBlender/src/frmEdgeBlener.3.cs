@@ -1273,6 +1273,7 @@ namespace EdgeBlender
             this.hScrollBarBlendOffsetV.Name = "hScrollBarBlendOffsetV";
             this.hScrollBarBlendOffsetV.Size = new Size(264, 16);
             this.hScrollBarBlendOffsetV.TabIndex = 33;
+            this.hScrollBarBlendOffsetV.ValueChanged += new EventHandler(this.hScrollBarBlendOffsetV_ValueChanged);
             // 
             // label36
             // 
@@ -1291,6 +1292,7 @@ namespace EdgeBlender
             this.textBoxBlendOffsetV.TabIndex = 38;
             this.textBoxBlendOffsetV.Text = "0";
             this.textBoxBlendOffsetV.TextAlign = HorizontalAlignment.Center;
+            this.textBoxBlendOffsetV.KeyUp += new KeyEventHandler(this.textBoxBlendOffsetV_KeyUp);
             // 
             // panelBlendOffsetH
             // 

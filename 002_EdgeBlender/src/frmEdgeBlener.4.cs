@@ -220,6 +220,25 @@ namespace EdgeBlender
 				selectedChannel++;
 			} catch {}
 		}
+		private void hScrollBarBlendOffsetV_ValueChanged(object sender, System.EventArgs e)
+		{
+			textBoxBlendOffsetV.Text = hScrollBarBlendOffsetV.Value.ToString();
+			if (selectedChannel != 0)
+				selectedChannel--;
+			channels[selectedChannel].inVStart = hScrollBarBlendOffsetV.Value;
+			selectedChannel++;
+		}
+		private void textBoxBlendOffsetV_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+				hScrollBarBlendOffsetV.Value = Convert.ToInt32(textBoxBlendOffsetV.Text);
+				if (selectedChannel != 0)
+					selectedChannel--;
+				channels[selectedChannel].inVStart = hScrollBarBlendOffsetV.Value;
+				selectedChannel++;
+			} catch {}
+		}
 		/// <summary>
 		/// Copies the current bar values to every channel, so all displays share one blend area.
 		/// </summary>
@@ -855,11 +874,11 @@ namespace EdgeBlender
 			{
 				// Values outside the bar range are ignored rather than clamped, so typing 9 when
 				// the Maximum is 300 leaves the bar unchanged.
-				int iKHz = (int)(100.0 * Convert.ToDouble(textBoxGammaH.Text));
+				int iKHz = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaH.Text));
 				if ((iKHz > hScrollBarGammaH.Maximum) || (iKHz < hScrollBarGammaH.Minimum))
 					return;
 
-				hScrollBarGammaH.Value = (int)(100.0 * Convert.ToDouble(textBoxGammaH.Text));
+				hScrollBarGammaH.Value = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaH.Text));
 				applyGammaH();
 			} catch {}
 		}
@@ -872,11 +891,11 @@ namespace EdgeBlender
 		{
 			try
 			{
-				int iKHz = (int)(100.0 * Convert.ToDouble(textBoxGammaH.Text));
-				if ((iKHz > hScrollBarGammaH.Maximum) || (iKHz < hScrollBarGammaH.Minimum))
+				int iKHz = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaV.Text));
+				if ((iKHz > hScrollBarGammaV.Maximum) || (iKHz < hScrollBarGammaV.Minimum))
 					return;
 
-				hScrollBarGammaV.Value = (int)(100.0 * Convert.ToDouble(textBoxGammaV.Text));
+				hScrollBarGammaV.Value = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaV.Text));
 				applyGammaV();
 			} catch {}
 		}
