@@ -155,6 +155,17 @@ namespace Tests
         }
 
         [Fact]
+        public void Blend_width_page_unlocks_only_the_page_after_it()
+        {
+            Open(false);
+            WalkTo(4);
+            Tabs.SelectedIndex = 6;
+            Assert.Equal(4, Tabs.SelectedIndex);
+            Tabs.SelectedIndex = 5;
+            Assert.Equal(5, Tabs.SelectedIndex);
+        }
+
+        [Fact]
         public void Default_sizes_spread_the_crop_over_the_array()
         {
             Action<string, object> set = BlendOf128(3);

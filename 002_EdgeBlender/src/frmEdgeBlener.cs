@@ -174,13 +174,14 @@ namespace EdgeBlender
         bool tabAssign_Check()
         {
             bool ok = true;
-            CheckBox c = new CheckBox();
+            Control c = buttonNext1;
             try
             {
                 assigned_scaler_number = scalers.Count;
                 // No scalers in the list counts as a failed check, which keeps the wizard on the
                 // assignment page.
                 if (assigned_scaler_number < 1) throw new Exception();
+                errorProvider1.SetError(c, "");
             }
             catch
             {
@@ -227,7 +228,7 @@ namespace EdgeBlender
                         }
                         else
                         {
-                            ok = tabPageBlendAdjustment_Check();
+                            ok = tabPageBlendWidth_Check();
                         }
                         break;
                     case 5:                                 // Wall Adjustment
