@@ -33,9 +33,11 @@ namespace Tests
             return new[] { "11000", "01000", "01001", "07000", "05001", "03001" }.SelectMany(b => unit.blocks[b]).ToArray();
         }
 
-        string ReadA()
+        /// <summary>Reads the unit at index in the source list, with its presets and logos.</summary>
+        string Read(int index = 0)
         {
             string file = Gui.TempFile();
+            Priv.Get<ComboBox>(form, "combReadingUnits").SelectedIndex = index;
             Priv.Get<CheckBox>(form, "chkPreset").Checked = true;
             Priv.Get<CheckBox>(form, "chkLogos").Checked = true;
             Gui.Answer(() => Priv.Handle(form, "btnReadAndSaveFile_Click"), file);
@@ -51,7 +53,7 @@ namespace Tests
         [Fact]
         public void Reading_a_unit_writes_its_header_and_memory_to_the_file()
         {
-            byte[] file = File.ReadAllBytes(ReadA());
+            byte[] file = File.ReadAllBytes(Read());
 
             Assert.Equal("C2CLONE\0", System.Text.Encoding.ASCII.GetString(file, 0, 8));
             Assert.Equal(new byte[] { 3, 0, 0xB6, 1, 2, 0, 1, 0, 0, 0, 1, 0 }, file.Skip(8).Take(12).ToArray());
@@ -60,9 +62,21 @@ namespace Tests
         }
 
         [Fact]
+        public void A_unit_with_no_resolutions_and_a_long_label_reads_to_a_file_it_takes_back()
+        {
+            string file = Read(2);
+            byte[] memory = new[] { "07000", "05001", "03001" }.SelectMany(b => units.C.blocks[b]).ToArray();
+            Assert.Equal(memory, File.ReadAllBytes(file).Reverse().Take(memory.Length).Reverse().ToArray());
+
+            LoadFile(file);
+            Priv.Get<ComboBox>(form, "combWriteUnits").SelectedIndex = 2;
+            Assert.True(Priv.Get<Button>(form, "btnWriteTo").Enabled);
+        }
+
+        [Fact]
         public void Loading_a_file_enables_writing_only_to_a_matching_unit()
         {
-            LoadFile(ReadA());
+            LoadFile(Read());
             Button write = Priv.Get<Button>(form, "btnWriteTo");
             Assert.True(write.Enabled);
 
@@ -73,7 +87,7 @@ namespace Tests
         [Fact]
         public void Writing_a_file_into_another_unit_gives_it_the_same_memory()
         {
-            LoadFile(ReadA());
+            LoadFile(Read());
             Gui.Answer(() => Priv.Handle(form, "btnWriteTo_Click"));
             Gui.Until(() => !clsGlobal.bWriteBlocks);
 
@@ -83,7 +97,7 @@ namespace Tests
         [Fact]
         public void A_cleared_write_checkbox_skips_that_section_of_the_file()
         {
-            LoadFile(ReadA());
+            LoadFile(Read());
             byte[] presets = units.B.blocks["05001"];
             Priv.Get<CheckBox>(form, "chkPresetWrite").Checked = false;
             Gui.Answer(() => Priv.Handle(form, "btnWriteTo_Click"));

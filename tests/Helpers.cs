@@ -14,13 +14,14 @@ namespace Tests
 {
     /// <summary>
     /// Three stand-in units on the ports of the tests' .config (the fourth port has none):
-    /// A and B alike but for their memory, C with another label and no edge blending.
+    /// A and B alike but for their memory, C with another, longer label, no edge blending and no
+    /// resolutions.
     /// </summary>
     public class Units : IDisposable
     {
         public Unit A = new Unit("port=50201,name=Unit-A,seed=11,resolutions=2,presets=1,sis=0,logos=1");
         public Unit B = new Unit("port=50202,name=Unit-B,seed=22,resolutions=2,presets=1,sis=0,logos=1");
-        public Unit C = new Unit("port=50203,name=Unit-C,seed=33,label=VSC-8001,edgeblend=0");
+        public Unit C = new Unit("port=50203,name=Unit-C,seed=33,label=VSC-80010,edgeblend=0,resolutions=0");
 
         public Units()
         {

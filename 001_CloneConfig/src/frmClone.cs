@@ -308,6 +308,7 @@ namespace CloneConfig
                         clsGlobal.Cloning_pak_num = 0;
                         ReadprogressBar.Value = 0;
                         cur_scaler.progress = 0;
+                        ReadprogressBar.Maximum = EDID_PAK_NUM + 1;
                         Resolution_index = 0;
                         lblReadingInfo.Text = "Reading EDIDs";
                         cur_scaler.CloneReading(EDID_FLAG, 0, clsGlobal.Cloning_pak_num, 0, EDID_PAK_NUM);
@@ -759,8 +760,8 @@ namespace CloneConfig
 
         /// <summary>
         /// Writes the 64-byte header: the 8-byte tag, then 12 bytes of little-endian 16-bit fields
-        /// (type, firmware, resolutions, presets, SISs, logos), then 8 label bytes, then 36 zero
-        /// bytes. The total is 8 + 12 + 8 + 36 = 64, which is HEADER_LEN.
+        /// (type, firmware, resolutions, presets, SISs, logos), then the label ended by a zero byte
+        /// (at most 44 bytes), then zero bytes. The total is 8 + 12 + 44 = 64, which is HEADER_LEN.
         /// </summary>
         private void SaveToFile()
         {
@@ -791,13 +792,13 @@ namespace CloneConfig
             bw.Write(blank, 0, 12);
 
             string pro_lbl_save = cur_scaler.productLabel + Convert.ToChar(0);
-            int int_Pl_len = 8;
-            // Exactly 8 bytes of the label are stored. btnLoadFile_Click reads the label back from
-            // offset 20 using this width.
+            int int_Pl_len = Math.Min(pro_lbl_save.Length, 44);
+            // The label and its zero byte are stored, cut at the 44 bytes left in the header.
+            // btnLoadFile_Click reads the label back from offset 20 up to the zero bytes.
             bw.Write(Encoding.ASCII.GetBytes(pro_lbl_save), 0, int_Pl_len);
 
-            // Reuses the header buffer as zero padding: 44 - 8 = 36 bytes, which brings the header
-            // to 64 bytes.
+            // Reuses the header buffer as zero padding: for an 8-character label 44 - 9 = 35 bytes,
+            // which brings the header to 64 bytes.
             for (int iCount = 0; iCount < 44-int_Pl_len; iCount++)
             {
                 blank[iCount] = 0;
@@ -841,9 +842,9 @@ namespace CloneConfig
                 txtFile_preset.Text = load_preset_num.ToString();
                 txt_file_logo_num.Text = load_logo_num.ToString();
                 txt_file_sis_num.Text = load_sis_num.ToString();
-                // The label occupies bytes 20..27, right after the 8-byte tag and the 12 bytes of
-                // fields.
-                txtPro_lbl_file.Text = Encoding.ASCII.GetString(loadfileBytes, BYTELENTH + 12, BYTELENTH);
+                // The label starts at byte 20, right after the 8-byte tag and the 12 bytes of
+                // fields, and ends at the zero bytes that fill the header.
+                txtPro_lbl_file.Text = Encoding.ASCII.GetString(loadfileBytes, BYTELENTH + 12, HEADER_LEN - BYTELENTH - 12).TrimEnd(Convert.ToChar(0));
 
                 if (IsSameFW() && IsSamePT() && IsSamePL()) btnWriteTo.Enabled = true;
                 else btnWriteTo.Enabled = false;
@@ -1035,8 +1036,9 @@ namespace CloneConfig
                     {
                         cur_writing_flag = cur_writing_flag + 1;
                          clsGlobal.Cloning_pak_num = 0;
-                        ReadprogressBar.Value = 0;
+                        WriteprogressBar.Value = 0;
                         scaler_WriteTo.progress = 0;
+                        WriteprogressBar.Maximum = EDID_PAK_NUM+1;
                         lblWritingInfo.Text = "Writing EDIDs";
                         scaler_WriteTo.CloneWrite(EDID_FLAG, 0, 0x00, clsGlobal.Cloning_pak_num, EDID_PAK_NUM, dataWriting);
                     }
@@ -1078,7 +1080,7 @@ namespace CloneConfig
                         Get_next_Writingflag();
                         clsGlobal.Cloning_pak_num = 0;
                         WriteprogressBar.Value = 0;
-                        cur_scaler.progress = 0;
+                        scaler_WriteTo.progress = 0;
                         if (cur_writing_flag == 0)
                         {
                             Writing_Finish();
