@@ -49,7 +49,7 @@ namespace CloneConfig
         /// Length of the "C2CLONE\0" file tag. It is also the offset of the 32 payload bytes inside
         /// clsGlobal.CloningBlockData.
         /// </summary>
-        private const int BYTELENTH = 8;
+        private const int BYTELENGTH = 8;
         /// <summary>
         /// Section state for reading: 0 EEPROM, 1 resolutions, 2 EDIDs, 3 presets, 4 SISs, 5 logos.
         /// Sections are read in this order, the same order they sit in the file.
@@ -75,7 +75,7 @@ namespace CloneConfig
         private const int EEPROM_FLAG = 11;
 
         //Block index table definitions
-        private const int RESOLUTION_FALG = 1;
+        private const int RESOLUTION_FLAG = 1;
         private const int EDID_FLAG = 7;
         private const int PRESET_FLAG = 5;
         private const int SIS_FLAG = 0;
@@ -238,7 +238,7 @@ namespace CloneConfig
             clsGlobal.Cloning_pak_num++;
             // Skips the first 8 bytes of the received block and writes its 32-byte payload, so the
             // file holds only packet data after the header.
-            bw.Write(clsGlobal.CloningBlockData, BYTELENTH, PAK_BYTES);   
+            bw.Write(clsGlobal.CloningBlockData, BYTELENGTH, PAK_BYTES);   
             Application.DoEvents();
 
             ReadprogressBar.Value = cur_scaler.progress;
@@ -263,7 +263,7 @@ namespace CloneConfig
                         ReadprogressBar.Maximum = cur_scaler.resolutions * PER_RESOLUTION_PAK_NUM + 1;
                         cur_scaler.progress = 0;
                         lblReadingInfo.Text = "Reading Resolution";
-                        cur_scaler.CloneReading(RESOLUTION_FALG, Resolution_index, clsGlobal.Cloning_pak_num, 0x00,
+                        cur_scaler.CloneReading(RESOLUTION_FLAG, Resolution_index, clsGlobal.Cloning_pak_num, 0x00,
                             PER_RESOLUTION_PAK_NUM);
                     }
                     break;
@@ -273,7 +273,7 @@ namespace CloneConfig
                     {
                         if (clsGlobal.Cloning_pak_num < PER_RESOLUTION_PAK_NUM)
                         {
-                            cur_scaler.CloneReading(RESOLUTION_FALG, Resolution_index, clsGlobal.Cloning_pak_num, 0x00,
+                            cur_scaler.CloneReading(RESOLUTION_FLAG, Resolution_index, clsGlobal.Cloning_pak_num, 0x00,
                                 PER_RESOLUTION_PAK_NUM);
                         }
                         else
@@ -295,7 +295,7 @@ namespace CloneConfig
                             {
                                 Resolution_index++;
                                 clsGlobal.Cloning_pak_num = 0;
-                                cur_scaler.CloneReading(RESOLUTION_FALG, Resolution_index, clsGlobal.Cloning_pak_num, 0x00,
+                                cur_scaler.CloneReading(RESOLUTION_FLAG, Resolution_index, clsGlobal.Cloning_pak_num, 0x00,
                                     PER_RESOLUTION_PAK_NUM);
                             }
                         }
@@ -826,15 +826,15 @@ namespace CloneConfig
                 fileStream.Read(loadfileBytes, 0x00, fileLength);
                 fileStream.Close();
 
-                string c2_flag=Encoding.ASCII.GetString(loadfileBytes, 0, BYTELENTH);
+                string c2_flag=Encoding.ASCII.GetString(loadfileBytes, 0, BYTELENGTH);
                 // Rebuilds each 16-bit field from its low and high bytes. For example, bytes B6 01
                 // give 0xB6 + 1 * 256 = 438.
-                load_type = loadfileBytes[BYTELENTH] + (loadfileBytes[(BYTELENTH + 1)] * 256);
-                load_firmware_version = loadfileBytes[(BYTELENTH + 2)] + (loadfileBytes[(BYTELENTH + 3)] * 256);
-                load_resolutions = (loadfileBytes[(BYTELENTH + 4)]) + (loadfileBytes[(BYTELENTH + 5)] * 256);
-                load_preset_num = (loadfileBytes[(BYTELENTH + 6)]) + (loadfileBytes[(BYTELENTH + 7)] * 256);
-                load_sis_num = (loadfileBytes[(BYTELENTH + 8)]) + (loadfileBytes[(BYTELENTH + 9)] * 256);
-                load_logo_num = (loadfileBytes[(BYTELENTH + 10)]) + (loadfileBytes[(BYTELENTH + 11)] * 256);
+                load_type = loadfileBytes[BYTELENGTH] + (loadfileBytes[(BYTELENGTH + 1)] * 256);
+                load_firmware_version = loadfileBytes[(BYTELENGTH + 2)] + (loadfileBytes[(BYTELENGTH + 3)] * 256);
+                load_resolutions = (loadfileBytes[(BYTELENGTH + 4)]) + (loadfileBytes[(BYTELENGTH + 5)] * 256);
+                load_preset_num = (loadfileBytes[(BYTELENGTH + 6)]) + (loadfileBytes[(BYTELENGTH + 7)] * 256);
+                load_sis_num = (loadfileBytes[(BYTELENGTH + 8)]) + (loadfileBytes[(BYTELENGTH + 9)] * 256);
+                load_logo_num = (loadfileBytes[(BYTELENGTH + 10)]) + (loadfileBytes[(BYTELENGTH + 11)] * 256);
 
                 txt_file_PT.Text = load_type.ToString();
                 txt_file_FW.Text = load_firmware_version.ToString();
@@ -844,7 +844,7 @@ namespace CloneConfig
                 txt_file_sis_num.Text = load_sis_num.ToString();
                 // The label starts at byte 20, right after the 8-byte tag and the 12 bytes of
                 // fields, and ends at the zero bytes that fill the header.
-                txtPro_lbl_file.Text = Encoding.ASCII.GetString(loadfileBytes, BYTELENTH + 12, HEADER_LEN - BYTELENTH - 12).TrimEnd(Convert.ToChar(0));
+                txtPro_lbl_file.Text = Encoding.ASCII.GetString(loadfileBytes, BYTELENGTH + 12, HEADER_LEN - BYTELENGTH - 12).TrimEnd(Convert.ToChar(0));
 
                 if (IsSameFW() && IsSamePT() && IsSamePL()) btnWriteTo.Enabled = true;
                 else btnWriteTo.Enabled = false;
@@ -946,10 +946,10 @@ namespace CloneConfig
             {
                 switch (clsGlobal.single_num_writing)
                 {
-                    case RESOLUTION_FALG:
+                    case RESOLUTION_FLAG:
                         // No GetWriteData call here, because dataWriting already holds the first
                         // resolution packet copied in case 0.
-                        scaler_WriteTo.CloneWrite(RESOLUTION_FALG, Resolution_index, 0x00, clsGlobal.Cloning_pak_num, PER_RESOLUTION_PAK_NUM, dataWriting);
+                        scaler_WriteTo.CloneWrite(RESOLUTION_FLAG, Resolution_index, 0x00, clsGlobal.Cloning_pak_num, PER_RESOLUTION_PAK_NUM, dataWriting);
                         break;
                     case 2:
                         GetWriteData();
@@ -996,7 +996,7 @@ namespace CloneConfig
                         WriteprogressBar.Maximum = load_resolutions * PER_RESOLUTION_PAK_NUM+1;
                         scaler_WriteTo.progress = 0;
                         lblWritingInfo.Text = "Writing Resolution";
-                        clsGlobal.single_num_writing = RESOLUTION_FALG;
+                        clsGlobal.single_num_writing = RESOLUTION_FLAG;
                         scaler_WriteTo.sendMessage("F04" + "10410" + "0D8" + string.Format("{0:X6}", load_resolutions) + "??\r");
                     }
                     break;
@@ -1008,7 +1008,7 @@ namespace CloneConfig
                     {
                         if (clsGlobal.Cloning_pak_num < PER_RESOLUTION_PAK_NUM)
                         {
-                            scaler_WriteTo.CloneWrite(RESOLUTION_FALG, Resolution_index, 0x00, clsGlobal.Cloning_pak_num, PER_RESOLUTION_PAK_NUM, dataWriting);
+                            scaler_WriteTo.CloneWrite(RESOLUTION_FLAG, Resolution_index, 0x00, clsGlobal.Cloning_pak_num, PER_RESOLUTION_PAK_NUM, dataWriting);
                         }
                         else
                         {
@@ -1028,7 +1028,7 @@ namespace CloneConfig
                             {
                                 Resolution_index++;
                                 clsGlobal.Cloning_pak_num = 0;
-                                scaler_WriteTo.CloneWrite(RESOLUTION_FALG, Resolution_index, 0x00, clsGlobal.Cloning_pak_num, PER_RESOLUTION_PAK_NUM, dataWriting);
+                                scaler_WriteTo.CloneWrite(RESOLUTION_FLAG, Resolution_index, 0x00, clsGlobal.Cloning_pak_num, PER_RESOLUTION_PAK_NUM, dataWriting);
                             }
                         }
                     }

@@ -874,8 +874,8 @@ namespace EdgeBlender
 			{
 				// Values outside the bar range are ignored rather than clamped, so typing 9 when
 				// the Maximum is 300 leaves the bar unchanged.
-				int iKHz = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaH.Text));
-				if ((iKHz > hScrollBarGammaH.Maximum) || (iKHz < hScrollBarGammaH.Minimum))
+				int iGamma = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaH.Text));
+				if ((iGamma > hScrollBarGammaH.Maximum) || (iGamma < hScrollBarGammaH.Minimum))
 					return;
 
 				hScrollBarGammaH.Value = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaH.Text));
@@ -891,8 +891,8 @@ namespace EdgeBlender
 		{
 			try
 			{
-				int iKHz = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaV.Text));
-				if ((iKHz > hScrollBarGammaV.Maximum) || (iKHz < hScrollBarGammaV.Minimum))
+				int iGamma = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaV.Text));
+				if ((iGamma > hScrollBarGammaV.Maximum) || (iGamma < hScrollBarGammaV.Minimum))
 					return;
 
 				hScrollBarGammaV.Value = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaV.Text));

@@ -12,7 +12,7 @@ namespace EdgeBlender
     public partial class frmEdgeBlener : Form
     {
         const int MARGIN = 4;
-        const string STR_PELBETO = "Multisource mode as input";
+        const string STR_MEDIA_SOURCE = "Multisource mode as input";
         const string DONE = "Done!";
         const string NEXT = "Next>>";
         int selectedChannel;
@@ -71,16 +71,16 @@ namespace EdgeBlender
         List<Label> lst_scaler = new List<Label>();
         List<ComboBox> lst_source = new List<ComboBox>();
         /// <summary>
-        /// file selects reopening saved settings; IsVedioWall selects the video wall page set
+        /// file selects reopening saved settings; IsVideoWall selects the video wall page set
         /// instead of edge blending.
         /// </summary>
-        public frmEdgeBlener(bool file,bool IsVedioWall)
+        public frmEdgeBlener(bool file,bool IsVideoWall)
         {
             InitializeComponent();
             // After tabControl1_Selecting, so that a refused page change keeps the page entered.
             tabControl1.Selecting += (sender, e) => { if (!e.Cancel) enteredPage = null; };
             this.bFile = file;
-            this.wall = IsVedioWall;
+            this.wall = IsVideoWall;
 
             if (this.wall)
             {
@@ -97,7 +97,7 @@ namespace EdgeBlender
             removeConditionalPages();
             removePages();
 
-            checkBoxMediaSource.Text = STR_PELBETO;
+            checkBoxMediaSource.Text = STR_MEDIA_SOURCE;
 
             labelHelp2.Text = "This program allows you to easily set up a display matrix such as a video wall or projector array with edge blending.\n\nComplete each screen in sequence then click the 'Next' button to proceed to the next step.  You can always return to a previous step if necessary.\n\nStart by defining the basic type of configuration you wish to set up.";
 
