@@ -316,7 +316,7 @@ namespace CloneConfig
                     break;
                 case 2:
                     //Reading EDID section
-                    if (clsGlobal.Cloning_pak_num < 132)
+                    if (clsGlobal.Cloning_pak_num < EDID_PAK_NUM)
                     {
                         cur_scaler.CloneReading(EDID_FLAG, 0, clsGlobal.Cloning_pak_num, 0, EDID_PAK_NUM);
                     }

@@ -40,7 +40,7 @@ namespace EdgeBlender
 
             }
             if (MessageBox.Show("Do you want save current setting to the file?\n\n", "Save settings in file", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                saveAsToolStripMenuItem_Click(sender, e); ;
+                saveAsToolStripMenuItem_Click(sender, e);
         }
         private void btnNext_Comensation_Click(object sender, EventArgs e)
         {

@@ -70,7 +70,7 @@ namespace EdgeBlender
 				hScrollBarBezelH.Value = Convert.ToInt32(textBoxBezelH.Text);
 				applyBezelWidth();
 			}
-			catch(Exception x) {x.ToString();}
+			catch {}
 		}
 		private void textBoxBezelV_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -878,7 +878,7 @@ namespace EdgeBlender
 				if ((iGamma > hScrollBarGammaH.Maximum) || (iGamma < hScrollBarGammaH.Minimum))
 					return;
 
-				hScrollBarGammaH.Value = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaH.Text));
+				hScrollBarGammaH.Value = iGamma;
 				applyGammaH();
 			} catch {}
 		}
@@ -895,7 +895,7 @@ namespace EdgeBlender
 				if ((iGamma > hScrollBarGammaV.Maximum) || (iGamma < hScrollBarGammaV.Minimum))
 					return;
 
-				hScrollBarGammaV.Value = (int)Math.Round(100.0 * Convert.ToDouble(textBoxGammaV.Text));
+				hScrollBarGammaV.Value = iGamma;
 				applyGammaV();
 			} catch {}
 		}
@@ -977,7 +977,6 @@ namespace EdgeBlender
 			for (int i = 0; i < channels.Count; i++)
 			{
 				// List position i + 1 is the channel number that later appears in the grid cells.
-				string scalerIndex = Convert.ToString(channels[i].scaler.index);
 				string channel = Convert.ToString(i+1);
 				listBoxChannels.Items.Add(channel + " - " + channels[i].scaler.scaler_display + " channel " + channels[i].winID);
 			}
@@ -1019,8 +1018,7 @@ namespace EdgeBlender
 				{
           // The payload is the zero-based list index as a string. The drop target adds 1 to get
           // the channel number.
-          string di = dragIndex.ToString();
-					DragDropEffects dde = listBoxChannels.DoDragDrop(di, DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Link | DragDropEffects.Scroll);
+					listBoxChannels.DoDragDrop(dragIndex.ToString(), DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Link | DragDropEffects.Scroll);
 				}
 			}
 		}
@@ -1070,19 +1068,14 @@ namespace EdgeBlender
 					// in at most one position.
 					foreach (Label l in panelArray1.Controls)
 					{
-            string ld = Convert.ToString(data);
-            Int16 li = Convert.ToInt16(ld);
-						li++;
-						if (l.Text == Convert.ToString(li))
+						if (l.Text == Convert.ToString(Convert.ToInt16(data) + 1))
 						{
 							l.BackColor = Color.FromArgb(255, 192, 192);
 							l.Text = "--";
 						}
 					}
 					Label lDrop = (Label)sender;
-          string ti = Convert.ToString(data);
-          Int16 ii = Convert.ToInt16(ti);
-					lDrop.Text = Convert.ToString(ii + 1);
+					lDrop.Text = Convert.ToString(Convert.ToInt16(data) + 1);
 					lDrop.BackColor = Color.FromArgb(192, 255, 192);
 				}
 			}

@@ -85,8 +85,7 @@ namespace EdgeBlender
             if (this.wall)
             {
                 this.Text = "Video Wall";
-                System.Drawing.Icon wallicon = new System.Drawing.Icon(AppDomain.CurrentDomain.BaseDirectory + "\\icons\\videowall.ico");
-                this.Icon = wallicon;
+                this.Icon = new Icon(AppDomain.CurrentDomain.BaseDirectory + "\\icons\\videowall.ico");
             }
             else
             {
@@ -295,7 +294,6 @@ namespace EdgeBlender
             int height=0;
             int i;
             int j;
-            const int MARGIN = 4;
 
             // If either count is zero, width and height stay 0 and the loops below add no labels,
             // so the panel is simply cleared.
